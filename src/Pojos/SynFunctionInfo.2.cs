@@ -5,15 +5,8 @@ namespace TestPersonalCenter.Pojos
     /// <summary>
     /// 功能实体类
     /// </summary>
-    public class SynFunctionInfo
+    public partial class SynFunctionInfo
     {
-        int id;               //功能id
-
-        public int Id
-        {
-            get { return id; }
-            set { id = value; }
-        }
         int martkId;         //课本点读机编号
 
         public int MartkId
@@ -28,19 +21,10 @@ namespace TestPersonalCenter.Pojos
             get { return studyTime; }
             set { studyTime = value; }
         }
-        Function function;     //功能名称
-
         public Function Function
         {
             get { return function; }
             set { function = value; }
-        }
-        DateTime studyDate;    //学习日期
-
-        public DateTime StudyDate
-        {
-            get { return studyDate; }
-            set { studyDate = value; }
         }
     }
 }

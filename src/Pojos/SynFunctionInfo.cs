@@ -5,7 +5,7 @@ namespace TestPersonalCenter.Pojos
     /// <summary>
     /// 同步测试功能使用信息
     /// </summary>
-    public class SynFunctionInfo
+    public partial class SynFunctionInfo
     {
         /// <summary>
         /// Usage figures for one synchronised-study function on one machine.
