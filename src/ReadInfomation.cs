@@ -73,7 +73,7 @@ namespace TestPersonalCenter
                     // so minute precision is the finest available.
                     enterDate = DateTime.Parse(learnRecordDic[strSubject][i].EnterT.Year + "-" + learnRecordDic[strSubject][i].EnterT.Month + "-" + learnRecordDic[strSubject][i].EnterT.Day + " " + learnRecordDic[strSubject][i].EnterT.Hour + ":" + learnRecordDic[strSubject][i].EnterT.Minute);
                     exitDate = DateTime.Parse(learnRecordDic[strSubject][i].ExitT.Year + "-" + learnRecordDic[strSubject][i].ExitT.Month + "-" + learnRecordDic[strSubject][i].ExitT.Day + " " + learnRecordDic[strSubject][i].ExitT.Hour + ":" + learnRecordDic[strSubject][i].ExitT.Minute);
-                    timeUsed += exitDate.Minute - enterDate.Minute;
+                    timeUsed += (int)(exitDate - enterDate).TotalMinutes;
                 }
 
                 // Keys were already stripped of NULs in getFileInnerName, so this normally leaves
@@ -202,9 +202,9 @@ namespace TestPersonalCenter
                                 SCDS_File file = new SCDS_File(fi.FullName);
                                 file.GetClassList();
 
-                                // The book name is the part after the last backslash with ".cfg"
-                                // removed, so it depends on Windows path separators.
-                                string book = fi.FullName.Substring(fi.FullName.LastIndexOf("\\") + 1).Replace(".cfg", "");
+                                // The book name is the part after the last path separator with
+                                // ".cfg" removed.
+                                string book = fi.FullName.Substring(fi.FullName.LastIndexOf(Path.DirectorySeparatorChar) + 1).Replace(".cfg", "");
                                 string publisher = GetPublisher(book);
 
                                 //单元序号

@@ -33,9 +33,9 @@ namespace TestPersonalCenter
         public void getLocalSynInfo()
         {
             SnOperater snOperater = new SnOperater();
-            // snPath is joined with a backslash. If it is null, the path becomes the root-relative
-            // "\garranix_sn.cfg".
-            string path = snPath + "\\garranix_sn.cfg";
+            // snPath is joined with the platform's separator. If it is null, the path becomes the
+            // root-relative "/garranix_sn.cfg" ("\garranix_sn.cfg" on Windows).
+            string path = snPath + System.IO.Path.DirectorySeparatorChar + "garranix_sn.cfg";
             snStr = snOperater.ReadSnFromCfg(path);
         }
         /// <summary>

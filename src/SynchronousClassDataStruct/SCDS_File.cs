@@ -57,7 +57,7 @@ namespace TestPersonalCenter.SynchronousClassDataStruct
 
                         // Each class occupies 76 bytes, so class i starts at 52 + 76*i. For
                         // example, the third class (i = 2) starts at 204.
-                        for (int i = 0; i < FileHeader.ClassCount - 1; i++)
+                        for (int i = 0; i < FileHeader.ClassCount; i++)
                         {
                             //每次重置sourceStream指针
                             sourceStream.Seek(startIndex, SeekOrigin.Begin);

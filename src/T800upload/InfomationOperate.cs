@@ -17,8 +17,8 @@ namespace TestPersonalCenter.T800upload
             // It always returns 0, so callers cannot tell a skipped, failed or finished run apart.
             long fileLen = 0;
             uint loop;
-            string edn = synIniPath + "\\BBKT900SysInfo.edn";
-            string udn = synIniPath + "\\BBKT900SysInfo.udn";
+            string edn = synIniPath + Path.DirectorySeparatorChar + "BBKT900SysInfo.edn";
+            string udn = synIniPath + Path.DirectorySeparatorChar + "BBKT900SysInfo.udn";
             FileStream fs = null;
             FileStream fw = null;
             BinaryReader br = null;
@@ -96,7 +96,7 @@ namespace TestPersonalCenter.T800upload
         public void UploadT800StudyInfo(String synIniPath)
         {
             SynchronizeStudyService uploadService = new SynchronizeStudyService();
-            string udn = synIniPath + "\\BBKT900SysInfo.udn";
+            string udn = synIniPath + Path.DirectorySeparatorChar + "BBKT900SysInfo.udn";
             if (!File.Exists(udn)) return;
             Dictionary<string, string> keyValue = new Dictionary<string, string>();
             
