@@ -157,9 +157,7 @@ namespace TestPersonalCenter
                         enterDate = DateTime.Parse(learnRecordDic[strSubject][i].EnterT.Year + "-" + learnRecordDic[strSubject][i].EnterT.Month + "-" + learnRecordDic[strSubject][i].EnterT.Day + " " + learnRecordDic[strSubject][i].EnterT.Hour + ":" + learnRecordDic[strSubject][i].EnterT.Minute);
                         exitDate = DateTime.Parse(learnRecordDic[strSubject][i].ExitT.Year + "-" + learnRecordDic[strSubject][i].ExitT.Month + "-" + learnRecordDic[strSubject][i].ExitT.Day + " " + learnRecordDic[strSubject][i].ExitT.Hour + ":" + learnRecordDic[strSubject][i].ExitT.Minute);
 
-                        // Approximate minutes, counting 30-day months and 365-day years. Example:
-                        // entering at 10:50 and exiting at 11:05 gives 60 + (5 - 50) = 15.
-                        totalStudyTime += (exitDate.Year - enterDate.Year) * 365 * 24 * 60 + (exitDate.Month - enterDate.Month) * 30 * 24 * 60 + (exitDate.Day - enterDate.Day) * 24 * 60 + (exitDate.Hour - enterDate.Hour) * 60 + (exitDate.Minute - enterDate.Minute);
+                        totalStudyTime += (int)(exitDate - enterDate).TotalMinutes;
 
                         // After the loop this holds the exit time of the last record in list
                         // order, which need not be the latest exit.

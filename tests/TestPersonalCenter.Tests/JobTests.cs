@@ -67,7 +67,7 @@ namespace TestPersonalCenter.Tests
         {
             Sn(folder, 50123);
             StudyRecord(folder,
-                Session("同步英语", "2026-12-10 10:50", "2026-12-10 11:05"),
+                Session("同步英语", "2027-01-31 23:50", "2027-02-01 00:05"),
                 Session("数学", "2026-12-11 20:00", "2026-12-11 20:20"));
             string classes = Path.Combine(folder, "classes");
             Directory.CreateDirectory(classes);
