@@ -45,10 +45,8 @@ namespace TestPersonalCenter
         {
             ReadInfomation read = new ReadInfomation();
             SynFunctionInfo function = new SynFunctionInfo();
-            // The name is appended to leanFilePath itself, so each call makes the stored path
-            // longer. leanFilePath must end with a separator.
-            leanFilePath += "studyRecord.cfg";
-            read.getFileInnerName(leanFilePath);
+            // leanFilePath must end with a separator.
+            read.getFileInnerName(leanFilePath + "studyRecord.cfg");
             read.ReadModelsInfomation();
             learnRecordTime = read.learnRecordTime;
         }
@@ -57,10 +55,9 @@ namespace TestPersonalCenter
         {
             ReadInfomation read = new ReadInfomation();
             SynFunctionInfo function = new SynFunctionInfo();
-           leanFilePath += "studyRecord.cfg";
            // Forwards the reader's publisher events to this object's subscribers.
            read.getPublishNameEvent += new EventHandler<GetPublishEventArgs>(GetPublisher);
-            read.getFileInnerName(leanFilePath); 
+            read.getFileInnerName(leanFilePath + "studyRecord.cfg"); 
             read.ReadSCDS(computerCfg,SCDSFilePath,snStr);
             //获取当前学习统计信息
             learnRecordTime = read.learnRecordTime;

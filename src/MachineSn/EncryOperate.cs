@@ -18,7 +18,7 @@ namespace TestPersonalCenter.MachineSn
             string strFileName = view.pFilePath;
             try
             {
-                fileStream = new FileStream(strFileName, FileMode.Open, FileAccess.ReadWrite);
+                fileStream = new FileStream(strFileName, FileMode.Open, FileAccess.Read);
                 binaryReader = new BinaryReader(fileStream);
                 fileStream.Seek(0, SeekOrigin.Begin);
                 
@@ -51,9 +51,10 @@ namespace TestPersonalCenter.MachineSn
             FileStream fileStream = null;
             BinaryReader binaryReader = null;
             string strFileName = view.pFilePath;
+            tagDown = new TagDownFileHead();
             try
             {
-                fileStream = new FileStream(strFileName, FileMode.Open, FileAccess.ReadWrite);
+                fileStream = new FileStream(strFileName, FileMode.Open, FileAccess.Read);
                 binaryReader = new BinaryReader(fileStream);
                 fileStream.Seek(0, SeekOrigin.Begin);
                 //读入文件中的数据
@@ -171,7 +172,8 @@ namespace TestPersonalCenter.MachineSn
             return sn;
         }
         /// <summary>
-        /// These instances are shared across calls, so earlier reads can leave values behind.
+        /// sn is shared across calls. GetVersion puts a new tagDown here on each call, so a header
+        /// it returned earlier stays as it was.
         /// </summary>
         Encry_sn sn = new Encry_sn();
         TagDownFileHead tagDown = new TagDownFileHead();

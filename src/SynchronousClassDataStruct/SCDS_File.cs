@@ -36,8 +36,8 @@ namespace TestPersonalCenter.SynchronousClassDataStruct
         /// <returns></returns>
         public bool GetClassList()
         {
-            // Only a missing file gives false. A read error is swallowed below and still returns
-            // true, with whatever classes were read before the failure.
+            // A missing file or a read error gives false. After a read error ClassList keeps the
+            // classes read before the failure.
             if (File.Exists(filepath) == false) { return false; }
             FileInfo sourceFileInfo = new FileInfo(filepath);
             try
@@ -85,6 +85,7 @@ namespace TestPersonalCenter.SynchronousClassDataStruct
             }
             catch (Exception)
             {
+                return false;
             }
 
             return true;

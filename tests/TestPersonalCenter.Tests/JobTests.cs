@@ -21,7 +21,11 @@ namespace TestPersonalCenter.Tests
             Sn(folder, 50123);
             SynBookOperater book = new SynBookOperater { snPath = folder };
 
-            book.getLocalSynInfo();
+            // Another reader holds the file open for reading only, as with a read-only file.
+            using (File.OpenRead(Path.Combine(folder, "garranix_sn.cfg")))
+            {
+                book.getLocalSynInfo();
+            }
 
             Assert.Equal("50123", book.snStr);
         }
@@ -36,7 +40,10 @@ namespace TestPersonalCenter.Tests
             Console.SetOut(output);
             try
             {
-                new SnOperater().ReadVersionFromBda(file);
+                using (File.OpenRead(file))
+                {
+                    new SnOperater().ReadVersionFromBda(file);
+                }
             }
             finally
             {
@@ -55,6 +62,8 @@ namespace TestPersonalCenter.Tests
                 Session("数学", "2026-12-11 20:00", "2026-12-11 20:20"));
             SynBookOperater book = new SynBookOperater { leanFilePath = folder + Path.DirectorySeparatorChar };
 
+            book.GetModelsInfo();
+            // A second call reads the same file again.
             book.GetModelsInfo();
 
             // The first session runs across the hour: 15 minutes, not 5 - 50.
@@ -85,6 +94,8 @@ namespace TestPersonalCenter.Tests
             book.getPublishNameEvent += (sender, e) => { askedFor = e.FileName; e.Publish = "人民教育"; };
 
             book.getLocalSynInfo();
+            // The local statistics first, then the upload, on the one instance.
+            book.GetModelsInfo();
             book.UpLoadSynInfo(folder);
 
             Assert.Equal(new[] { 1, 15 }, book.learnRecordTime["同步英语"]);
