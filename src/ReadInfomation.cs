@@ -177,9 +177,7 @@ namespace TestPersonalCenter
                     {
                         // Upload failures and a false result are both ignored, and processing
                         // continues.
-                        bool b1 = service.uploadFunctionInfo("视频外语通 E50", function, sn, totalStudyTime, lastExitDate);
-                        // avoid compiler warnings
-                        b1.ToString();
+                        service.uploadFunctionInfo("视频外语通 E50", function, sn, totalStudyTime, lastExitDate);
                     }
                     catch { }
 
@@ -246,16 +244,12 @@ namespace TestPersonalCenter
 
                                     try
                                     {
-                                        bool b = service.uploadSynFunctionInfo(publisher, book, unitName, "视频外语通 E50", "同步课文", sn, blmTotalClassTimes, str_ctRate, DateTime.Now);
-                                        // avoid compiler warnings
-                                        b.ToString();
+                                        service.uploadSynFunctionInfo(publisher, book, unitName, "视频外语通 E50", "同步课文", sn, blmTotalClassTimes, str_ctRate, DateTime.Now);
                                         // Word progress is uploaded only for classes that have at
                                         // least one word.
                                         if (cls.NRctCurClassWordSum > 0)
                                         {
-                                            bool b2 = service.uploadSynFunctionInfo(publisher, book, unitName, "视频外语通 E50", "同步单词", sn, totalWordTimes, str_wordRate, DateTime.Now);
-                                            // avoid compiler warnings
-                                            b2.ToString();
+                                            service.uploadSynFunctionInfo(publisher, book, unitName, "视频外语通 E50", "同步单词", sn, totalWordTimes, str_wordRate, DateTime.Now);
                                         }
                                     }
                                     catch { }

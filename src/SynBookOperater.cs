@@ -44,7 +44,6 @@ namespace TestPersonalCenter
         public void GetModelsInfo()
         {
             ReadInfomation read = new ReadInfomation();
-            SynFunctionInfo function = new SynFunctionInfo();
             // leanFilePath must end with a separator.
             read.getFileInnerName(leanFilePath + "studyRecord.cfg");
             read.ReadModelsInfomation();
@@ -54,7 +53,6 @@ namespace TestPersonalCenter
         public void UpLoadSynInfo(string computerCfg)
         {
             ReadInfomation read = new ReadInfomation();
-            SynFunctionInfo function = new SynFunctionInfo();
            // Forwards the reader's publisher events to this object's subscribers.
            read.getPublishNameEvent += new EventHandler<GetPublishEventArgs>(GetPublisher);
             read.getFileInnerName(leanFilePath + "studyRecord.cfg"); 

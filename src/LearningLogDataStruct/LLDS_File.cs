@@ -38,7 +38,6 @@ namespace TestPersonalCenter.LearningLogDataStruct
             // A missing file returns false and leaves RecordList unchanged. Read errors are not
             // caught here and reach the caller.
             if (!File.Exists(filepath)) { return false; }
-            FileInfo sourceFileInfo = new FileInfo(filepath);
             using (FileStream sourceStream = new FileStream(filepath, FileMode.Open, FileAccess.Read))
             {
                 //读文件头

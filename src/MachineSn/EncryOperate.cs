@@ -137,7 +137,6 @@ namespace TestPersonalCenter.MachineSn
         {
             int loop = 0;
             int encodeindex = 0;
-            encodeindex = 0;
             var loop1 = length >> 2; //除以4
             for (loop = 0; loop < loop1; loop++)
             {

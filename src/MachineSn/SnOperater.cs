@@ -13,8 +13,7 @@ namespace TestPersonalCenter.MachineSn
         /// <param name="filePath">序列号文件路径</param>
         public string ReadSnFromCfg(string filePath) {
             view.pFilePath=filePath;
-             string  str = snOperater.GetSn(view);
-             return str;
+            return snOperater.GetSn(view);
         }
         /// <summary>
         /// 从bda里读取机型名称
@@ -22,8 +21,7 @@ namespace TestPersonalCenter.MachineSn
         public TagDownFileHead ReadVersionFromBda(string filePath)
         {
             view.pFilePath = filePath;
-            TagDownFileHead version = snOperater.GetVersion(view);
-            return version;
+            return snOperater.GetVersion(view);
         }
 
     }

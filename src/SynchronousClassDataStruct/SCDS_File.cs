@@ -39,7 +39,6 @@ namespace TestPersonalCenter.SynchronousClassDataStruct
             // A missing file or a read error gives false. After a read error ClassList keeps the
             // classes read before the failure.
             if (File.Exists(filepath) == false) { return false; }
-            FileInfo sourceFileInfo = new FileInfo(filepath);
             try
             {
                 using (FileStream sourceStream = new FileStream(filepath, FileMode.Open, FileAccess.Read))
