@@ -11,7 +11,7 @@ namespace TestPersonalCenter
     public class SynBookOperater
     {
         public event EventHandler<GetPublishEventArgs> getPublishNameEvent;
-        protected void GetPublisher(object seder, GetPublishEventArgs e)
+        protected void GetPublisher(object sender, GetPublishEventArgs e)
         {
             if (getPublishNameEvent != null)
             {
@@ -64,12 +64,12 @@ namespace TestPersonalCenter
 
         public void UpLoadSynT800Info(object o)
         {
-            string edn = (string)o;
+            string synIniPath = (string)o;
             InfomationOperate infomation = new InfomationOperate();
             // Decryption must come first, because the upload returns early when the decrypted file
             // is missing.
-            infomation.DecodeRecordData(edn);
-            infomation.UploadT800StudyInfo(edn);
+            infomation.DecodeRecordData(synIniPath);
+            infomation.UploadT800StudyInfo(synIniPath);
         }
     }
 }

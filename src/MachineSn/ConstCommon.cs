@@ -10,7 +10,7 @@ namespace TestPersonalCenter.MachineSn
         /// <summary>
         /// bda文件头的异或值
         /// </summary>
-        public const int XOR_VALVE = 0x3A5C7E19;
+        public const int XOR_VALUE = 0x3A5C7E19;
 
         /// <summary>
         /// sn文件的解密表

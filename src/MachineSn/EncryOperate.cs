@@ -62,36 +62,36 @@ namespace TestPersonalCenter.MachineSn
                
                 //1.厂商
                 int dfTag= BitConverter.ToInt32(tagDown.dfTag, 0);
-                dfTag = dfTag ^ ConstCommon.XOR_VALVE;
+                dfTag = dfTag ^ ConstCommon.XOR_VALUE;
                 // The XORed integer is written back as little-endian bytes before being decoded as
                 // GB2312 text.
                 tagDown.dfTag = BitConverter.GetBytes(dfTag);
                 string companyName= System.Text.Encoding.GetEncoding("GB2312").GetString(tagDown.dfTag);
                 companyName = companyName.Replace("\0", "");
                 //2.机型ID
-                tagDown.dfMachineID = (uint)(tagDown.dfMachineID ^ ConstCommon.XOR_VALVE);
+                tagDown.dfMachineID = (uint)(tagDown.dfMachineID ^ ConstCommon.XOR_VALUE);
                
                 //3.版本
-                tagDown.dfVersion=(ushort)((tagDown.dfVersion) ^ ConstCommon.XOR_VALVE) ;
+                tagDown.dfVersion=(ushort)((tagDown.dfVersion) ^ ConstCommon.XOR_VALUE) ;
                 // After the XOR, only the high byte is kept as the major version. 0x0300 gives
                 // "V3.0".
                 tagDown.dfVersion = (ushort)(tagDown.dfVersion >> 8);
                 string version = string.Format("V{0}.0", tagDown.dfVersion);
                 version = version.Replace("\0", "");
                 //4.末系统号
-                tagDown.dfMinOSVer = (ushort)(tagDown.dfMinOSVer ^ ConstCommon.XOR_VALVE);
+                tagDown.dfMinOSVer = (ushort)(tagDown.dfMinOSVer ^ ConstCommon.XOR_VALUE);
 
                 //5.标题
                 int diTitle = BitConverter.ToInt32(tagDown.dfTitle, 0);
                 // diTitle is computed but never used, so the title bytes are decoded as they were
                 // read.
-                diTitle = diTitle ^ ConstCommon.XOR_VALVE;
+                diTitle = diTitle ^ ConstCommon.XOR_VALUE;
                 string name = System.Text.Encoding.GetEncoding("GB2312").GetString(tagDown.dfTitle);
                 name = name.Replace("\0", "");
 
                 //6.创建时间
                 int diTime = BitConverter.ToInt32(tagDown.dfCreateTime, 0);
-                diTime = diTime ^ ConstCommon.XOR_VALVE;
+                diTime = diTime ^ ConstCommon.XOR_VALUE;
                 string updateDate = System.Text.Encoding.GetEncoding("GB2312").GetString(tagDown.dfCreateTime);
                 updateDate = updateDate.Replace("\0", "");
 
@@ -137,8 +137,8 @@ namespace TestPersonalCenter.MachineSn
         {
             int loop = 0;
             int encodeindex = 0;
-            var loop1 = length >> 2; //除以4
-            for (loop = 0; loop < loop1; loop++)
+            var wordCount = length >> 2; //除以4
+            for (loop = 0; loop < wordCount; loop++)
             {
                 if (loop == 0)
                 {

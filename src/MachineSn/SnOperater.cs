@@ -6,14 +6,14 @@ namespace TestPersonalCenter.MachineSn
     public  class SnOperater
     {
         ShowView view=new ShowView();
-        EncryOperate snOperater = new EncryOperate();
+        EncryOperate encryOperate = new EncryOperate();
         /// <summary>
         /// 从cfg文件中读取机型code
         /// </summary>
         /// <param name="filePath">序列号文件路径</param>
         public string ReadSnFromCfg(string filePath) {
             view.pFilePath=filePath;
-            return snOperater.GetSn(view);
+            return encryOperate.GetSn(view);
         }
         /// <summary>
         /// 从bda里读取机型名称
@@ -21,7 +21,7 @@ namespace TestPersonalCenter.MachineSn
         public TagDownFileHead ReadVersionFromBda(string filePath)
         {
             view.pFilePath = filePath;
-            return snOperater.GetVersion(view);
+            return encryOperate.GetVersion(view);
         }
 
     }

@@ -108,24 +108,24 @@ namespace TestPersonalCenter.T800upload
                 fs = new FileStream(udn, FileMode.Open, FileAccess.Read);
                 sr = new StreamReader(fs, System.Text.Encoding.Default);
                 fs.Seek(0, SeekOrigin.Begin);
-                string one = sr.ReadLine();
+                string line = sr.ReadLine();
                 // The first line of the file is used as the device identifier for every upload.
-                imei = one;
-                while (one != null)
+                imei = line;
+                while (line != null)
                 {
-                    if (one.Contains(":"))
+                    if (line.Contains(":"))
                     {
                         // Splitting at the last colon lets a key itself contain colons. "a:b: 30"
                         // gives key "a:b" and value "30".
-                        string key = one.Substring(0, one.LastIndexOf(":") ).Trim();
-                        string value = one.Substring(one.LastIndexOf(":") + 1).Trim();
+                        string key = line.Substring(0, line.LastIndexOf(":") ).Trim();
+                        string value = line.Substring(line.LastIndexOf(":") + 1).Trim();
                         // When a key appears more than once, only its first value is kept.
                         if (!keyValue.ContainsKey(key))
                         {
                             keyValue.Add(key, value);
                         }
                     }
-                    one = sr.ReadLine();
+                    line = sr.ReadLine();
                 }
 
                 foreach (string key in keyValue.Keys)

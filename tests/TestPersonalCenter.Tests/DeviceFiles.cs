@@ -31,15 +31,15 @@ namespace TestPersonalCenter.Tests
             }
         }
 
-        /// <summary>A 136-byte .bda header: company and version XORed with XOR_VALVE.</summary>
+        /// <summary>A 136-byte .bda header: company and version XORed with XOR_VALUE.</summary>
         public static void Bda(string file, string company, ushort version, string title, string date)
         {
             Encoding gb = Encoding.GetEncoding("GB2312");
             using (BinaryWriter w = new BinaryWriter(File.Create(file)))
             {
-                w.Write(BitConverter.ToInt32(gb.GetBytes(company), 0) ^ ConstCommon.XOR_VALVE);
+                w.Write(BitConverter.ToInt32(gb.GetBytes(company), 0) ^ ConstCommon.XOR_VALUE);
                 w.Write(0u);
-                w.Write((ushort)(version ^ ConstCommon.XOR_VALVE));
+                w.Write((ushort)(version ^ ConstCommon.XOR_VALUE));
                 w.Write(new byte[2 + 2 + 2 + 7 * 4]);
                 w.Write(Fixed(gb.GetBytes(title), 16));
                 w.Write(Fixed(Encoding.ASCII.GetBytes(date), 20));
