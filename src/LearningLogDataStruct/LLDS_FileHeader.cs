@@ -58,7 +58,7 @@ namespace TestPersonalCenter.LearningLogDataStruct
             degree = binaryReader.ReadUInt32();
             // Skips the 12 reserved bytes without storing them, which keeps the stream aligned for
             // the checksum.
-            binaryReader.BaseStream.Seek(12, SeekOrigin.Current);
+            binaryReader.BaseStream.Seek(reserve.Length, SeekOrigin.Current);
             checksum = binaryReader.ReadInt32();
         }
     }

@@ -60,7 +60,7 @@ namespace TestPersonalCenter.LearningLogDataStruct
             // Enter time must be read before exit time to match the file layout.
             exitT.Read(binaryReader);
             //跳过4字节保留
-            binaryReader.BaseStream.Seek(4, SeekOrigin.Current);
+            binaryReader.BaseStream.Seek(reserve.Length, SeekOrigin.Current);
         }
     };
 

@@ -87,7 +87,7 @@ namespace TestPersonalCenter.SynchronousClassDataStruct
             // and 32767.
             nStbClassSum = binaryReader.ReadInt16();
             //跳过16字节
-            binaryReader.BaseStream.Seek(16, SeekOrigin.Current);
+            binaryReader.BaseStream.Seek(ucReverse.Length, SeekOrigin.Current);
         }
     };
 }

@@ -61,7 +61,7 @@ namespace TestPersonalCenter.T800upload
                 for (loop = 0; loop < fileLen; loop++)
                 {
                     byte tmp = br.ReadByte();
-                    tmp ^= ConstCommon.ucExclusiveTable[loop%512];
+                    tmp ^= ConstCommon.ucExclusiveTable[loop % ConstCommon.ucExclusiveTable.Length];
                     data[loop] = tmp;
                 }
                 

@@ -106,7 +106,7 @@ namespace TestPersonalCenter.Tests
             byte[] data = Encoding.Default.GetBytes(text);
             for (int i = 0; i < data.Length; i++)
             {
-                data[i] ^= ConstCommon.ucExclusiveTable[i % 512];
+                data[i] ^= ConstCommon.ucExclusiveTable[i % ConstCommon.ucExclusiveTable.Length];
             }
             File.WriteAllBytes(Path.Combine(folder, "BBKT900SysInfo.edn"), data);
         }
