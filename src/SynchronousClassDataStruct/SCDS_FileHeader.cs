@@ -19,7 +19,7 @@ namespace TestPersonalCenter.SynchronousClassDataStruct
         /// Stored here as int, but only 2 bytes are read from the file.
         /// </summary>
         private int nStbClassSum;//课文总数
-        private byte[] ucReverse = new byte[16];
+        private byte[] ucReserve = new byte[16];
 
         /// <summary>
         /// 校验和，保证数据未被串改 
@@ -59,9 +59,9 @@ namespace TestPersonalCenter.SynchronousClassDataStruct
         /// <summary>
         /// 保留
         /// </summary>
-        public byte[] UcReverse
+        public byte[] UcReserve
         {
-            get { return ucReverse; }
+            get { return ucReserve; }
         }
 
         /// <summary>
@@ -87,7 +87,7 @@ namespace TestPersonalCenter.SynchronousClassDataStruct
             // and 32767.
             nStbClassSum = binaryReader.ReadInt16();
             //跳过16字节
-            binaryReader.BaseStream.Seek(ucReverse.Length, SeekOrigin.Current);
+            binaryReader.BaseStream.Seek(ucReserve.Length, SeekOrigin.Current);
         }
     };
 }
