@@ -8,7 +8,7 @@ namespace TestPersonalCenter.SynchronousClassDataStruct
     /// </summary>
     public class SCDS_Class
     {
-        #region }声域/静态变量
+        #region 声域/静态变量
 
         //	声讯馆最近浏览菜单层级
         int[] nSsxMenuLevel = new int[8];
@@ -108,9 +108,9 @@ namespace TestPersonalCenter.SynchronousClassDataStruct
 
         #endregion
 
-        #region  }函数/方法
+        #region 函数/方法
 
-        #region  }背联贴最近当前播放位置篇
+        #region 背联贴最近当前播放位置篇
         public uint PercentTageInfo()
         {
             if (nBlmCurPlayTag < nBlmTagSum)
@@ -124,7 +124,7 @@ namespace TestPersonalCenter.SynchronousClassDataStruct
         }
         #endregion
 
-        #region  }概念汉译当前学习单词百分比
+        #region 概念汉译当前学习单词百分比
         public uint PersentWordInfo()
         {
             if (nRctCurBrowseWordIndex < nRctCurClassWordSum)
@@ -138,7 +138,7 @@ namespace TestPersonalCenter.SynchronousClassDataStruct
         }
         #endregion
 
-        #region  }读取结构体中数据
+        #region 读取结构体中数据
         /// <summary>
         /// 读取结构体中数据
         /// </summary>
